@@ -1,0 +1,44 @@
+namespace IXVEVO.Fms.Common.Api.Proxy {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/imaging/OXPm/service/FMS/2012/03/15")]
+    [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
+    public class ConnectionDiagnosisResult {
+        
+        private ConnectionDiagnosisItem itemField;
+        
+        private ConnectionDiagnosisResultError errorField;
+        
+        private ConnectionDiagnosisResultState stateField;
+        
+        public ConnectionDiagnosisItem Item {
+            get {
+                return this.itemField;
+            }
+            set
+            {
+                itemField = value;
+            }
+        }
+        
+        public ConnectionDiagnosisResultError Error {
+            get {
+                return this.errorField;
+            }
+            set {
+                this.errorField = value;
+            }
+        }
+        
+        public ConnectionDiagnosisResultState State {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Collections.Generic;
+
+namespace IXVEVO.Fms.Common.Api.Proxy
+{
+    [ExcludeFromCodeCoverage]
+    public class CredentialsSyncRequest
+    {
+        public int ConnectorId { get; set; }
+        public Dictionary<long, DeviceCredentials> Credentials { get; set; }
+        public SyncType SyncRequest { get; set; }
+    }
+}

@@ -20,4 +20,13 @@ namespace IXVEVO.Fms.Common.Api.Proxy {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/imaging/OXPm/service/FMS/2012/03/15")]
+    [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
+    public class Capability {
+    }
 }

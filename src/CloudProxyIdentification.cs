@@ -90,4 +90,16 @@ namespace IXVEVO.Fms.Common.Api.Proxy {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum CloudProxyIdentificationAssociatedCloudProxyID {
+        
+        /// <remarks/>
+        Yes,
+        
+        /// <remarks/>
+        No,
+    }
 }

@@ -41,4 +41,43 @@ namespace IXVEVO.Fms.Common.Api.Proxy {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.example/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum ConnectionDiagnosisItem {
+        
+        /// <remarks/>
+        Dns,
+        
+        /// <remarks/>
+        WebProxy,
+        
+        /// <remarks/>
+        XmppServer,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum ConnectionDiagnosisResultError {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Timeout,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.example/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum ConnectionDiagnosisResultState {
+        
+        /// <remarks/>
+        Passed,
+        
+        /// <remarks/>
+        Failed,
+    }
 }

@@ -446,4 +446,52 @@ namespace IXVEVO.Fms.Common.Api.Proxy
             }
         }
     }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType=true)]
+    public enum DiscoveryOperationType {
+        
+        /// <remarks/>
+        Start,
+        
+        /// <remarks/>
+        Cancel,
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType=true)]
+    public enum SnmpV3CredentialsSnmpV3AuthenticationProtocolType {
+        
+        /// <remarks/>
+        MD5,
+        
+        /// <remarks/>
+        SHA,
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType=true)]
+    public enum SnmpV3CredentialsSnmpV3PrivacyProtocolType {
+        
+        /// <remarks/>
+        DES,
+        
+        /// <remarks/>
+        AES,
+    }
+
+    [GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType=true)]
+    public enum DeviceOidOidType {
+        
+        /// <remarks/>
+        Get,
+        
+        /// <remarks/>
+        Walk,
+    }
 }

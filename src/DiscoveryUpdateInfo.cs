@@ -874,4 +874,43 @@ namespace IXVEVO.Fms.Common.Api.Proxy {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.printfleet.example/schemas/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum DiscoveryUpdateInfoStatus {
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Completed,
+        
+        /// <remarks/>
+        Failed,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.printfleet.example/schemas/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum DeviceInfoSnmpState {
+        
+        /// <remarks/>
+        Enabled,
+        
+        /// <remarks/>
+        Disabled,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.printfleet.example/schemas/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum DeviceInfoDownloadImageState {
+        
+        /// <remarks/>
+        Enabled,
+        
+        /// <remarks/>
+        Disabled,
+    }
 }

@@ -149,4 +149,28 @@ namespace IXVEVO.Fms.Common.Api.Proxy {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/XMLSchema.xsd")]
+    public enum snmpV3AuthAlgorithm {
+        
+        /// <remarks/>
+        MD5,
+        
+        /// <remarks/>
+        SHA,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/XMLSchema.xsd")]
+    public enum snmpV3PrivAlgorithm {
+        
+        /// <remarks/>
+        DES,
+        
+        /// <remarks/>
+        AES,
+    }
 }

@@ -110,4 +110,64 @@ namespace IXVEVO.Fms.Common.Api.Proxy {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/MultiVariableBindingResponse.xsd")]
+    public enum ErrorNameType {
+        
+        /// <remarks/>
+        noError,
+        
+        /// <remarks/>
+        tooBig,
+        
+        /// <remarks/>
+        noSuchName,
+        
+        /// <remarks/>
+        badValue,
+        
+        /// <remarks/>
+        readOnly,
+        
+        /// <remarks/>
+        genErr,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/MultiVariableBindingResponse.xsd")]
+    public enum type {
+        
+        /// <remarks/>
+        Integer,
+        
+        /// <remarks/>
+        OctetString,
+        
+        /// <remarks/>
+        Null,
+        
+        /// <remarks/>
+        ObjectIdentifier,
+        
+        /// <remarks/>
+        IpAddress,
+        
+        /// <remarks/>
+        Counter32,
+        
+        /// <remarks/>
+        Gauge32,
+        
+        /// <remarks/>
+        TimeTicks,
+        
+        /// <remarks/>
+        Opaque,
+        
+        /// <remarks/>
+        Counter64,
+    }
 }

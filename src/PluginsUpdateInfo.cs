@@ -266,4 +266,31 @@ namespace IXVEVO.Fms.Common.Api.Proxy {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.printfleet.example/schemas/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum PluginsUpdateInfoStatus {
+        
+        /// <remarks/>
+        InProgress,
+        
+        /// <remarks/>
+        Completed,
+        
+        /// <remarks/>
+        Failed,
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.printfleet.example/schemas/imaging/OXPm/service/FMS/2012/03/15")]
+    public enum PluginsUpdateInfoReason {
+        
+        /// <remarks/>
+        None,
+        
+        /// <remarks/>
+        Error,
+    }
 }

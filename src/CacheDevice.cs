@@ -277,6 +277,7 @@ namespace IXVEVO.Fms.Common.Api.Proxy
                 LastCommTime = device.LastCommTime;
                 IsAmvDevice = device.IsAmvDevice;
                 IsActiveDevice = device.IsActiveDevice;
+                HasEntitlements = device.HasEntitlements;
                 Mcid = device.Mcid;
                 IsLinkForDeviceEnabled = device.IsLinkForDeviceEnabled;
                 IsLinkForWebEnabled = device.IsLinkForWebEnabled;
@@ -310,7 +311,8 @@ namespace IXVEVO.Fms.Common.Api.Proxy
                     {
                         DeviceId = deviceIdentity.DeviceId,
                         ModelName = deviceIdentity.ModelName,
-                        SerialNumber = deviceIdentity.SerialNumber
+                        SerialNumber = deviceIdentity.SerialNumber,
+                        IntrinsicId = deviceIdentity.IntrinsicId
                     };
                 }
 

@@ -74,7 +74,7 @@ namespace IXVEVO.Fms.Common.Api.Proxy.Tests
         [Fact]
         public void CopiesADeviceAndHandsItBackAsAnIdentifier()
         {
-            var device = new CacheDevice(Identifier(), Discovered()) { OcvStatus = "Current", Mcid = "mcid-1" };
+            var device = new CacheDevice(Identifier(), Discovered()) { OcvStatus = "Current", Mcid = "mcid-1", HasEntitlements = true };
             device.DeviceIdentity.IntrinsicId = "intrinsic-7";
 
             var copy = new CacheDevice(device);
@@ -82,11 +82,13 @@ namespace IXVEVO.Fms.Common.Api.Proxy.Tests
             Assert.NotSame(device.Addressing, copy.Addressing);
             Assert.Equal(42, copy.DeviceIdentity.DeviceId);
             Assert.Equal("CNB1234", copy.DeviceIdentity.SerialNumber);
+            Assert.Equal("intrinsic-7", copy.DeviceIdentity.IntrinsicId);
             Assert.Equal("printer-2", copy.Addressing.HostName);
             Assert.Equal("admin", copy.DeviceCredentials.UserName);
             Assert.Equal("Current", copy.OcvStatus);
             Assert.Equal("mcid-1", copy.Mcid);
             Assert.True(copy.CSRFPreventionEnabled);
+            Assert.True(copy.HasEntitlements);
 
             var identifier = device.ToDeviceIdentifier();
             Assert.NotSame(device.DeviceIdentity, identifier.DeviceIdentity);
